@@ -17,14 +17,15 @@ namespace MathNet.Numerics.LinearAlgebra
 
         public slice(slice sl):this(sl.start, sl.size, sl.stride)
         {
+            Direction = sl.Direction;
         }
         public slice(int start, int length, int stride)
         {
             this.start = start;
             size = length;
             this.stride = stride;
-            // This constructor always sets the direction to Row, so copying a Column slice through
-            // the copy constructor gives a Row slice.
+            // This constructor always sets the direction to Row; the copy constructor then takes
+            // the direction of the slice it copies.
             Direction = DirectionMode.Row;
         }
         public int this[int idx]
