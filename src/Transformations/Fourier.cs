@@ -1,7 +1,4 @@
 using System;
-using System.Numerics;
-using MathNet.Numerics;
-using MathNet.Numerics.Transformations;
 
 namespace MathNet.Numerics.Transformations
 {
